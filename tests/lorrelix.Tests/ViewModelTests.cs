@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using lorrelix.ViewModels;
@@ -32,6 +33,24 @@ namespace lorrelix.Tests
                     }
                 }
             }
+        }
+
+        [Fact]
+        public void 除法表的每一行都有属性Item1到Item4()
+        {
+            var 行 = new DataGridViewModel().Listdata
+                .Select(row => new[] { "Item1", "Item2", "Item3", "Item4" }.Select(name => 读(row, name)).ToArray())
+                .ToList();
+            Assert.Equal(3, 行.Count);
+            Assert.Equal(new object[] { "DX:AX", "reg/mem16", "AX", "DX" }, 行[1]);
+        }
+
+        [Fact]
+        public void 关键字表按字母顺序排列()
+        {
+            var 关键字 = new ViewModels.DataGrid().Cshar.Select(row => ((string)读(row, "a")).TrimEnd()).ToList();
+            var 排序 = 关键字.OrderBy(a => a, StringComparer.Ordinal).ToList();
+            Assert.Equal(排序, 关键字);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 namespace lorrelix.ViewModels
@@ -10,15 +11,15 @@ namespace lorrelix.ViewModels
     {
         public DataGridViewModel()
         {
-            // Rows are value tuples, so grid columns have to bind to Item1 through Item4. Example:
+            // Rows are Tuples, so grid columns bind to the properties Item1 to Item4. Example:
             // for a 16-bit divisor, DX:AX is divided, AX receives the quotient and DX the
             // remainder.
             Listdata = new List<object>
             {
                 //8位下的除法
-                ("AX","reg/mem8","AL", "AH"),
-                ("DX:AX","reg/mem16","AX", "DX"),
-                ("EDX:EAX","reg/mem32","EAX", "EDX"),
+                Tuple.Create("AX","reg/mem8","AL", "AH"),
+                Tuple.Create("DX:AX","reg/mem16","AX", "DX"),
+                Tuple.Create("EDX:EAX","reg/mem32","EAX", "EDX"),
             };
         }
         public List<object> Listdata { get; set; }
