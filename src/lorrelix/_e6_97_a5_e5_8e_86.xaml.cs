@@ -33,14 +33,14 @@ namespace lorrelix
             };
             var lunar = new com.nlf.calendar.Lunar(DateTime.Now);
             string lunarmonth = "";
-            // Takes characters 5 to 8 of the lunar text; a shorter string throws here.
-            for (int i = 5; i < 9; i++)
+            // Takes the lunar text from character 5 on: month and day, with a leading 闰 in a leap month.
+            for (int i = 5; i < lunar.toString().Length; i++)
             {
                 lunarmonth += lunar.toString()[i].ToString();
             }
 
-            // Each Insert index counts the newlines already added, so 4 characters become one per
-            // line, e.g. "ABCD" becomes "A\nB\nC\nD\n".
+            // Each Insert index counts the newlines already added, so the characters become one per
+            // line, e.g. "ABCD" becomes "A\nB\nC\nD\n" and "ABCDE" becomes "A\nB\nC\nD\nE".
             string lunarmonth格式化 = lunarmonth.Insert(1, "\n");
             lunarmonth格式化 = lunarmonth格式化.Insert(3, "\n");
             lunarmonth格式化 = lunarmonth格式化.Insert(5, "\n");
