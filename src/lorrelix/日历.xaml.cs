@@ -24,7 +24,7 @@ namespace lorrelix
             this.InitializeComponent();
             // DragMove throws unless the left button is down, so the check guards the call and
             // lets other buttons pass.
-            this.MouseDown += delegate (object seder, MouseButtonEventArgs e)
+            this.MouseDown += delegate (object sender, MouseButtonEventArgs e)
             {
                 if (e.LeftButton == MouseButtonState.Pressed)
                 {
@@ -74,11 +74,11 @@ namespace lorrelix
             }
             this.宜.Text = 宜文本;
 
-            var 填 = 宜忌.getDayJi();
+            var 忌_ = 宜忌.getDayJi();
             string 忌文本 = "";
-            for (int j = 0; j < 填.Count; j++)
+            for (int j = 0; j < 忌_.Count; j++)
             {
-                忌文本 += 填[j].Insert(2, " ");
+                忌文本 += 忌_[j].Insert(2, " ");
             }
             this.忌.Text = 忌文本;
 
